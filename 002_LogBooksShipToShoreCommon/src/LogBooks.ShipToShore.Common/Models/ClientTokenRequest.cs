@@ -1,0 +1,6 @@
+namespace Logbooks.ShipToShore.Common.Models;
+
+public class ClientTokenRequest
+{
+	public string RequestToken { get; set; }
+}

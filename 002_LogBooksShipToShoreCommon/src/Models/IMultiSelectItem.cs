@@ -1,0 +1,7 @@
+namespace Logbooks.ShipToShore.Common.Models;
+
+public interface IMultiSelectItem
+{
+    string GetId();
+    string GetDescription();
+}

@@ -1,0 +1,8 @@
+namespace Logbooks.ShipToShore.Common.Models;
+
+public enum IncludeSuspended
+{
+    Yes,
+    No,
+    All
+}

@@ -1,0 +1,8 @@
+namespace LogBooks.ShipToShore.Common.Models;
+
+public enum HasLogsFilter
+{
+    All,
+    Yes,
+    No
+}

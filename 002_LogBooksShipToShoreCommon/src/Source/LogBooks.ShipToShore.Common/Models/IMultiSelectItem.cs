@@ -1,0 +1,9 @@
+#nullable disable
+
+namespace LogBooks.ShipToShore.Common.Models;
+
+public interface IMultiSelectItem
+{
+    string GetId();
+    string GetDescription();
+}

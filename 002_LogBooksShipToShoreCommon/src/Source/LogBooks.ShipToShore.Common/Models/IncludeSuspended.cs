@@ -1,0 +1,8 @@
+namespace LogBooks.ShipToShore.Common.Models;
+
+public enum IncludeSuspended
+{
+    Yes,
+    No,
+    All
+}

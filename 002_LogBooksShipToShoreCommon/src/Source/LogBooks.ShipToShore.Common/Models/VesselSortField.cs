@@ -1,0 +1,8 @@
+namespace LogBooks.ShipToShore.Common.Models;
+
+public enum VesselSortField
+{
+    VesselName,
+    ImoNumber,
+    CompanyName
+}

@@ -1,0 +1,8 @@
+namespace LogBooks.ShipToShore.Common;
+
+public enum WebsiteLoginMethod
+{
+    Internal,
+    Hybrid,
+    External
+}
