@@ -37,7 +37,7 @@ namespace System.Management
             };
             var selected = words.Skip(1).Take(from - 1).ToList();
             var answer = properties.Where(p => selected.Contains("*") || selected.Contains(p.Key, StringComparer.OrdinalIgnoreCase));
-            return new ManagementObjectCollection(new ManagementBaseObject(answer.ToDictionary(p => p.Key, p => p.Value)));
+            return new ManagementObjectCollection(new ManagementBaseObject(answer.ToDictionary(p => p.Key, p => p.Value, StringComparer.OrdinalIgnoreCase)));
         }
 
         // The value after the label on the line of the text that starts with it.
@@ -78,7 +78,7 @@ namespace System.Management
 
         internal ManagementBaseObject(Dictionary<string, object> properties)
         {
-            _properties = new Dictionary<string, object>(properties, StringComparer.OrdinalIgnoreCase);
+            _properties = properties;
         }
 
         public object this[string propertyName] => _properties[propertyName];
