@@ -39,7 +39,7 @@ public class PasswordAttribute : ValidationAttribute
 
         if (password.Length < _minLength)
         {
-            return new ValidationResult($"{validationContext.DisplayName} must be at least {(_minLength)} characters long.");
+            return new ValidationResult($"{validationContext.DisplayName} must be at least {_minLength} characters long.");
         }
 
         if (_requireDigit && !password.Any(char.IsDigit))

@@ -22,12 +22,11 @@ public class ExportRequest : IValidatableObject
 
     public override string ToString()
     {
-        var result = $"{nameof(Title)}: {Title} {nameof(EntryFormat)}: {EntryFormat}, " +
+        return $"{nameof(Title)}: {Title} {nameof(EntryFormat)}: {EntryFormat}, " +
                $"{nameof(VesselIds)}: {string.Join(", ", VesselIds)}, " +
                $"{nameof(BeginInclusive)}: {BeginInclusive}, " +
                $"{nameof(EndInclusive)}: {EndInclusive}, " +
                $"{nameof(Logbooks)}: {string.Join(", ", Logbooks)}";
-        return result;
     }
     
     public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
